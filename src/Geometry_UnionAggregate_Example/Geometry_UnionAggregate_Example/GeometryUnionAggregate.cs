@@ -13,7 +13,7 @@ namespace SpatialAgg
 
         public void Accumulate(SqlGeometry geom)
         {
-            union = union == null ? geom : union.STUnion(geom);
+            if (geom != null) union = union == null ? geom : union.STUnion(geom);
         }
 
         public SqlGeometry Terminate()
