@@ -20,7 +20,7 @@ namespace SpatialAgg
             SqlGeometry nextGeom;
             foreach (SqlGeometry geom_item in listSqlGeom)
             {
-                nextGeom = (SqlGeometry)geom_item;
+                nextGeom = geom_item;
                 geom_union_agg.Accumulate(nextGeom);
             }
 
